@@ -1297,7 +1297,7 @@ namespace Google2u
 			try{
 			m_RetVal = Rows[(int) in_RowID];
 			}
-			catch (System.Collections.Generic.KeyNotFoundException e)
+			catch (System.ArgumentOutOfRangeException e)
 			{
 				UnityEngine.Debug.LogError(in_RowID + " not found: " + e.Message);
 			}
@@ -1315,7 +1315,7 @@ namespace Google2u
 			try{
 			m_RetVal = Rows[(int) in_RowID];
 			}
-			catch (System.Collections.Generic.KeyNotFoundException e)
+			catch (System.ArgumentOutOfRangeException e)
 			{
 				UnityEngine.Debug.LogError(in_RowID + " not found: " + e.Message);
 			}

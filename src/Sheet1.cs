@@ -189,10 +189,10 @@ namespace Google2u {
             try {
                 // The enum value is used as a list position, so it only finds the right row while
                 // each rowIds value equals the place of its row in the constructor. A value cast
-                // from an int outside 0..67 makes the List indexer throw, and the handler below
-                // does not catch that.
+                // from an int outside 0..67 makes the List indexer throw, which is logged below
+                // and gives null.
                 R = Rows[((int)in_RowID)];
-            } catch (System.Collections.Generic.KeyNotFoundException ex) {
+            } catch (System.ArgumentOutOfRangeException ex) {
                 UnityEngine.Debug.LogError(in_RowID + " not found: " + ex.Message);
             }
             return R;
@@ -204,7 +204,7 @@ namespace Google2u {
                 // This overload depends on the same rule as the GetGenRow overload above it: the
                 // enum number must be the row's position in Rows.
                 R = Rows[((int)in_RowID)];
-            } catch (System.Collections.Generic.KeyNotFoundException ex) {
+            } catch (System.ArgumentOutOfRangeException ex) {
                 UnityEngine.Debug.LogError(in_RowID + " not found: " + ex.Message);
             }
             return R;

@@ -27,6 +27,15 @@ namespace Google2u.Tests
 		}
 
 		[Fact]
+		public void TypedIdOutsideTheTableGivesNull()
+		{
+			Assert.Null( Cats.Instance.GetRow( (Cats.rowIds) 100 ) );
+			Assert.Null( Cats.Instance.GetGenRow( (Cats.rowIds) 100 ) );
+			Assert.Null( Sheet1.Instance.GetRow( (Sheet1.rowIds) 150 ) );
+			Assert.Null( Sheet1.Instance.GetGenRow( (Sheet1.rowIds) 150 ) );
+		}
+
+		[Fact]
 		public void UiTextByTypedIdAndByKeyGivesAllLanguages()
 		{
 			Sheet1Row m_Row = Sheet1.Instance.GetRow( Sheet1.rowIds.Shop_1 );

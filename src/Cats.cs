@@ -22,7 +22,7 @@ namespace Google2u
 		/// NullReferenceException. Leading and trailing whitespace is removed from each stored
 		/// value.
 		/// </summary>
-		public Sheet1Row( string __sale, string __EN, string __SP, string __FR )
+		public Sheet1Row( string __ID, string __EN, string __SP, string __FR )
 		{
 			this._EN = __EN.Trim();
 			this._SP = __SP.Trim();

@@ -1271,11 +1271,10 @@ namespace Google2u
 		 	// numeric string. For example, "5" yields value 5, which returns Rows[5], the skin_6
 		 	// row, not skin_5. Null, empty, whitespace or unknown names throw ArgumentException or
 		 	// a subclass of it, which the catch below handles.
-		 	System.Object m_enumVal = System.Enum.Parse(typeof(rowIds), in_RowString);
 			// A numeric string outside 0..99, such as "150", parses without error but then makes
 			// the list indexer throw ArgumentOutOfRangeException. That is also an
 			// ArgumentException, so it is logged as well and null is returned.
-			m_RetVal = Rows[(int) m_enumVal];
+			m_RetVal = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 			}
 			catch (System.ArgumentException )
 			{
@@ -1332,8 +1331,7 @@ namespace Google2u
 			CatsRow m_RetVal = null;
 			try
 			{
-		 	System.Object m_enumVal = System.Enum.Parse(typeof(rowIds), in_RowString);
-			m_RetVal = Rows[(int) m_enumVal];
+			m_RetVal = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 			}
 			catch (System.ArgumentException )
 			{
